@@ -1,0 +1,6 @@
+namespace SmallApplicationFramework.InteractionRequest
+{
+    public class Notification
+    {
+    }
+}
